@@ -9,7 +9,7 @@ public partial class kontrol : MonoBehaviour
     public Light gunes;
     public InputField isimKutu;
     public GameObject menupanel;
-    public GameObject torravo_kapsul;
+    public GameObject kripteks_kapsul;
     public GameObject sorupanel;
     public GameObject tamamPanel;
     public GameObject bilgiPanel;
