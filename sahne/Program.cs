@@ -38,7 +38,7 @@ while (!Application.cikisIstendi && (satir = Console.ReadLine()) != null)
             default: Console.WriteLine("Bilinmeyen komut: " + p[0]); break;
         }
     }
-    catch (Exception hata) when (hata is ArgumentException || hata is IndexOutOfRangeException || hata is FormatException || hata is InvalidCastException || hata is InvalidOperationException)
+    catch (Exception hata)
     {
         Console.WriteLine("Olmadı: " + satir + " (" + hata.Message + ")");
     }

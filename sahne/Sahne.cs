@@ -56,7 +56,7 @@ public class Sahne
         }
         else if (ad == "kontrol2")
         {
-            araba.AddComponent<kontrol2>();
+            araba.AddComponent<kontrol2>().araba = govde;
         }
         else
         {
@@ -158,11 +158,11 @@ public class Sahne
     }
 
     // Betigin hatasi yazilir ve oyun surer.
-    void Calistir(Action is_)
+    void Calistir(Action yap)
     {
         try
         {
-            is_();
+            yap();
         }
         catch (Exception hata)
         {
