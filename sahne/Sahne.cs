@@ -119,13 +119,15 @@ public class Sahne
         }
     }
 
-    // Her karede: ilk karede Start, sonra etkin betiklerin Update'i, vakti gelen Invoke'lar
-    // ve istenmisse sahnenin yeniden kurulmasi.
+    // Her karede: istenmisse sahnenin yeniden kurulmasi, ilk karede Start, sonra etkin
+    // betiklerin Update'i ve vakti gelen Invoke'lar.
     public void Kare(int adet, float adim = 0.02f)
     {
         Time.kareAdimi = adim;
         for (int i = 0; i < adet && !Application.cikisIstendi; i++)
         {
+            if (SceneManager.yuklenecekSahne != null)
+                Kur(SceneManager.yuklenecekSahne);
             if (!basladi)
             {
                 basladi = true;
@@ -140,8 +142,6 @@ public class Sahne
                 MonoBehaviour.bekleyenler.Remove(bekleyen);
                 Mesaj(bekleyen.betik, bekleyen.metot);
             }
-            if (SceneManager.yuklenecekSahne != null)
-                Kur(SceneManager.yuklenecekSahne);
         }
     }
 

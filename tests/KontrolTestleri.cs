@@ -237,7 +237,7 @@ public class KontrolTestleri : OyunTesti
         Application.cikisIstendi = false;
         kontrol eski = k;
         sahne.Tikla("yeni");
-        sahne.Kare(2);
+        sahne.Kare(1);
         Assert.NotSame(eski, k);
         Assert.Equal(0, k.puan);
         Assert.True(k.ilkGirisPanel.activeSelf);
