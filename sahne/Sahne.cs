@@ -174,15 +174,24 @@ public class Sahne
         }
     }
 
-    // Betiklerin alanlarindan ya da sahnedeki nesnelerden, adiyla.
-    public object Bul(string ad, bool sart = true)
+    // Adi verilen acik alan ve onu tasiyan betik; yoksa ikisi de bos.
+    (MonoBehaviour betik, FieldInfo alan) AlanBul(string ad)
     {
         foreach (MonoBehaviour betik in betikler)
         {
             FieldInfo alan = betik.GetType().GetField(ad);
             if (alan != null)
-                return alan.GetValue(betik);
+                return (betik, alan);
         }
+        return (null, null);
+    }
+
+    // Betiklerin alanlarindan ya da sahnedeki nesnelerden, adiyla.
+    public object Bul(string ad, bool sart = true)
+    {
+        var (betik, alan) = AlanBul(ad);
+        if (alan != null)
+            return alan.GetValue(betik);
         GameObject nesne = GameObject.sahnedekiler.FirstOrDefault(n => n.name == ad);
         if (nesne == null && sart)
             throw new ArgumentException("Böyle bir alan ya da nesne yok: " + ad);
@@ -234,7 +243,7 @@ public class Sahne
         }
         nesne.tag = etiket;
         object deger = mesaj == "OnCollisionEnter" ? new Collision { gameObject = nesne } : (object)(nesne.GetComponent<Collider>() ?? nesne.AddComponent<Collider>());
-        foreach (MonoBehaviour betik in araba.GetComponents<MonoBehaviour>())
+        foreach (MonoBehaviour betik in betikler)
             Mesaj(betik, mesaj, deger);
         if (gecici)
             UnityEngine.Object.Destroy(nesne);
@@ -269,8 +278,9 @@ public class Sahne
     // Ayarlarin yaptigi gibi bir sayi alani ya da kaydirici.
     public void Ayarla(string alan, float deger)
     {
-        MonoBehaviour betik = betikler.First(b => b.GetType().GetField(alan) != null);
-        FieldInfo bilgi = betik.GetType().GetField(alan);
+        var (betik, bilgi) = AlanBul(alan);
+        if (bilgi == null)
+            throw new ArgumentException("Böyle bir alan yok: " + alan);
         if (bilgi.GetValue(betik) is Slider kaydirici)
             kaydirici.value = deger;
         else
@@ -305,13 +315,13 @@ public class Sahne
     {
         var adlar = new (string alan, string ad)[] { ("puan", "puan"), ("sure", "süre"), ("hak", "hak"), ("sayac", "kapsül") };
         var satirlar = new List<string> { string.Join(" ", adlar.Where(a => Bul(a.alan, false) != null).Select(a => a.ad + "=" + Bak(a.alan))) };
-        var alanlar = betikler.SelectMany(b => b.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Select(a => (a.Name, deger: a.GetValue(b))));
+        var alanlar = betikler.SelectMany(b => b.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Select(a => (a.Name, deger: a.GetValue(b)))).ToList();
         foreach (var (ad, deger) in alanlar)
         {
             if (deger is Text metin && metin.enabled && metin.text != "")
                 satirlar.Add(ad + ": " + metin.text);
-            else if (deger is GameObject nesne && nesne.activeSelf && nesne.GetComponent<TextMesh>() != null)
-                satirlar.Add(ad + ": " + nesne.GetComponent<TextMesh>().text);
+            else if (deger is GameObject nesne && nesne.activeSelf && nesne.GetComponent<TextMesh>() is TextMesh yazi)
+                satirlar.Add(ad + ": " + yazi.text);
         }
         satirlar.Add("açık paneller: " + string.Join(", ", alanlar.Where(a => a.Name.ToLowerInvariant().Contains("panel") && a.deger is GameObject n && n.activeSelf).Select(a => a.Name)));
         return string.Join("\n", satirlar);
