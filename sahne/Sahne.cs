@@ -287,10 +287,19 @@ public class Sahne
             bilgi.SetValue(betik, Convert.ChangeType(deger, bilgi.FieldType));
     }
 
-    // Oyuncunun o alanda gordugu.
-    public string Bak(string alan)
+    // Oyuncunun o alanda gordugu. Noktali yolda ilk parca bir alan, nesne ya da betigin sinif adidir
+    // (carpma.vites); sonraki her parca oncekinin acik alani ya da ozelligidir.
+    public string Bak(string yol)
     {
-        switch (Bul(alan))
+        string[] parcalar = yol.Split('.');
+        object bulunan = (object)betikler.FirstOrDefault(b => b.GetType().Name == parcalar[0]) ?? Bul(parcalar[0]);
+        foreach (string ad in parcalar.Skip(1))
+        {
+            Type tur = bulunan.GetType();
+            MemberInfo uye = (MemberInfo)tur.GetField(ad) ?? tur.GetProperty(ad) ?? throw new ArgumentException("Böyle bir alan yok: " + ad);
+            bulunan = uye is FieldInfo alan ? alan.GetValue(bulunan) : ((PropertyInfo)uye).GetValue(bulunan);
+        }
+        switch (bulunan)
         {
             case Text metin:
                 return metin.enabled ? metin.text : "(gizli) " + metin.text;
@@ -303,6 +312,10 @@ public class Sahne
                 return bilesen is Slider kaydirici ? Yazi(kaydirici.value) : bilesen is InputField kutu ? kutu.text : bilesen.enabled ? "açık" : "kapalı";
             case Transform yer:
                 return Yazi(yer.position.x) + " " + Yazi(yer.position.y) + " " + Yazi(yer.position.z);
+            case Vector3 v:
+                return Yazi(v.x) + " " + Yazi(v.y) + " " + Yazi(v.z);
+            case Color renk:
+                return Yazi(renk.r) + " " + Yazi(renk.g) + " " + Yazi(renk.b) + " " + Yazi(renk.a);
             case null:
                 return "(yok)";
             case object deger:
