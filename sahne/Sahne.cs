@@ -292,7 +292,7 @@ public class Sahne
     public string Bak(string yol)
     {
         string[] parcalar = yol.Split('.');
-        object bulunan = (object)betikler.FirstOrDefault(b => b.GetType().Name == parcalar[0]) ?? Bul(parcalar[0]);
+        object bulunan = betikler.FirstOrDefault(b => b.GetType().Name == parcalar[0]) ?? Bul(parcalar[0]);
         foreach (string ad in parcalar.Skip(1))
         {
             Type tur = bulunan.GetType();
@@ -311,9 +311,9 @@ public class Sahne
             case Behaviour bilesen:
                 return bilesen is Slider kaydirici ? Yazi(kaydirici.value) : bilesen is InputField kutu ? kutu.text : bilesen.enabled ? "açık" : "kapalı";
             case Transform yer:
-                return Yazi(yer.position.x) + " " + Yazi(yer.position.y) + " " + Yazi(yer.position.z);
+                return Yazi(yer.position);
             case Vector3 v:
-                return Yazi(v.x) + " " + Yazi(v.y) + " " + Yazi(v.z);
+                return Yazi(v);
             case Color renk:
                 return Yazi(renk.r) + " " + Yazi(renk.g) + " " + Yazi(renk.b) + " " + Yazi(renk.a);
             case null:
@@ -343,5 +343,10 @@ public class Sahne
     static string Yazi(float sayi)
     {
         return sayi.ToString(CultureInfo.InvariantCulture);
+    }
+
+    static string Yazi(Vector3 v)
+    {
+        return Yazi(v.x) + " " + Yazi(v.y) + " " + Yazi(v.z);
     }
 }
