@@ -12,6 +12,9 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) { dinleyiciler.Add(call); }
 
+        // Ayni isleyicinin butun kayitlarini cikarir.
+        public void RemoveListener(UnityAction call) { dinleyiciler.RemoveAll(d => d == call); }
+
         // Her dinleyiciyi eklendigi sirayla bir kez cagirir; cagri sirasinda eklenenler sonraki sefere kalir.
         public void Invoke()
         {

@@ -293,7 +293,9 @@ namespace UnityEngine
         public float volume = 1f;
         public bool mute;
 
-        // Ses calinmaz.
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
+        // Ses calinmaz; baslatilan klipler sayilir.
+        public static int calinanSes;
+
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { calinanSes++; }
     }
 }
