@@ -183,10 +183,15 @@ public partial class kontrol : MonoBehaviour {
             kalp2.SetActive(true);
             kalp1.SetActive(true);
         }
+        cocuk.onClick.RemoveListener(cocukFonk);
         cocuk.onClick.AddListener(cocukFonk);
+        buyuk.onClick.RemoveListener(buyukFonk);
         buyuk.onClick.AddListener(buyukFonk);
+        level1.onClick.RemoveListener(level1Fonk);
         level1.onClick.AddListener(level1Fonk);
+        level2.onClick.RemoveListener(level2Fonk);
         level2.onClick.AddListener(level2Fonk);
+        level3.onClick.RemoveListener(level3Fonk);
         level3.onClick.AddListener(level3Fonk);
         if (sureBidonAcik)
         {
@@ -403,7 +408,9 @@ public partial class kontrol : MonoBehaviour {
                 menupanel.SetActive(true);
                 sonucpuan.fontSize = 500;
                 sonucpuan.text = "PUANINIZ="+puan.ToString();
+                cikis.onClick.RemoveListener(cikisyap);
                 cikis.onClick.AddListener(cikisyap);
+                yeni.onClick.RemoveListener(yenioyun);
                 yeni.onClick.AddListener(yenioyun);
                 devamOyunKontrol = true;
             }
@@ -578,6 +585,7 @@ public partial class kontrol : MonoBehaviour {
                         tamamPanel.SetActive(true);
                         metin2.text = "--- EN YÜKSEK 3 SKOR --- \n 1-" + isimreader + "=" + eskiPuan+"\n 2-"+isimreader2+"="+eskiPuan2+ "\n 3-" +isimreader3+"="+ eskiPuan3;
                     }
+                    soruTamam.onClick.RemoveListener(kapatFonk);
                     soruTamam.onClick.AddListener(kapatFonk);
 
                 }

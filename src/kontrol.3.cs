@@ -178,9 +178,10 @@ public partial class kontrol : MonoBehaviour
 		gorev = metin2.text;
 
 
-		// Each call adds one more listener to soruTamam, on top of any added before. kapatFonk
-		// then runs once for every listener registered so far.
-		soruTamam.onClick.AddListener(() => kapatFonk());
+		// The listener added by an earlier call is taken off first, so kapatFonk runs once per
+		// click.
+		soruTamam.onClick.RemoveListener(kapatFonk);
+		soruTamam.onClick.AddListener(kapatFonk);
 	}
 
 	/// <summary>
@@ -345,8 +346,9 @@ public partial class kontrol : MonoBehaviour
 		// matched.
 		gorev = metin2.text;
 
-		// Another listener is stacked on soruTamam each time this handler runs.
-		soruTamam.onClick.AddListener(() => kapatFonk());
+		// The earlier kapatFonk listener is taken off first, so it is not stacked on soruTamam.
+		soruTamam.onClick.RemoveListener(kapatFonk);
+		soruTamam.onClick.AddListener(kapatFonk);
 	}
 
 	/// <summary>
@@ -513,9 +515,9 @@ public partial class kontrol : MonoBehaviour
 		// gorev is overwritten on every answer, so only the most recent message is kept.
 		gorev = metin2.text;
 
-		// Another listener is stacked on soruTamam with each call, so kapatFonk can run several
-		// times per click.
-		soruTamam.onClick.AddListener(() => kapatFonk());
+		// The earlier kapatFonk listener is taken off first, so kapatFonk runs once per click.
+		soruTamam.onClick.RemoveListener(kapatFonk);
+		soruTamam.onClick.AddListener(kapatFonk);
 
 	}
 }

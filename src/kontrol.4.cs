@@ -199,8 +199,9 @@ public partial class kontrol : MonoBehaviour {
 		// gorev keeps the last clue so gorevFonk can show it again and kaydetOyunFonk can save it.
 		gorev = metin2.text;
 
-		// AddListener adds another kapatFonk handler on every call without removing the previous
-		// one, so handlers accumulate on soruTamam.
+		// The previous kapatFonk handler is removed before it is added again, so handlers do not
+		// accumulate on soruTamam.
+		soruTamam.onClick.RemoveListener(kapatFonk);
 		soruTamam.onClick.AddListener(kapatFonk);
 	}
 	
@@ -713,6 +714,7 @@ public partial class kontrol : MonoBehaviour {
 		AudioSource.PlayClipAtPoint(bilgiSes, transform.position,volume*2);
         araba.isKinematic = true;
         bilgiPanel.SetActive(true);
+        bilgiTamam.onClick.RemoveListener(kapatBilgiFonk);
         bilgiTamam.onClick.AddListener(kapatBilgiFonk);
     }
 
@@ -736,7 +738,9 @@ public partial class kontrol : MonoBehaviour {
 			puanmetin.fontSize = 100;
 			sonucpuan.text = isim+" OYUNU BİTİRDİNİZ TEBRİKLER.PUANINIZ=" + puan.ToString();
 			finishKontrol = true; 
+			cikis.onClick.RemoveListener(cikisyap);
 			cikis.onClick.AddListener(cikisyap);
+			yeni.onClick.RemoveListener(yenioyun);
 			yeni.onClick.AddListener(yenioyun);
 		}
 
@@ -747,6 +751,7 @@ public partial class kontrol : MonoBehaviour {
 	{
 		tamamPanel.SetActive(true);
 		metin2.text = gorev;
+		soruTamam.onClick.RemoveListener(kapatFonk);
 		soruTamam.onClick.AddListener(kapatFonk);
 	}
 
@@ -754,6 +759,7 @@ public partial class kontrol : MonoBehaviour {
 	{
 		tamamPanel.SetActive(true);
 		metin2.text = "Labirentin sonunda bulunan hazineyi bulmak ve diğer adaya geçmek için ışıkları takip et.";
+		soruTamam.onClick.RemoveListener(kapatFonk);
 		soruTamam.onClick.AddListener(kapatFonk);
 	}
 
@@ -825,12 +831,14 @@ public partial class kontrol : MonoBehaviour {
 		sonucpuan.text = "";
 		AudioSource.PlayClipAtPoint(menuSes, transform.position,volume/2000f);
 			
-			// Listeners are added on every open, so repeated opens register cikisyap and yenioyun
-			// several times.
+			// Listeners are removed before they are added, so repeated opens register cikisyap and
+			// yenioyun once.
 			if (menuacik == true) 
 			{
 				menupanel.SetActive (true);
+			cikis.onClick.RemoveListener(cikisyap);
 			cikis.onClick.AddListener(cikisyap);	
+			yeni.onClick.RemoveListener(yenioyun);
 			yeni.onClick.AddListener(yenioyun);	
 
 			Time.timeScale = 0f;

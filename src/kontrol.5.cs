@@ -155,8 +155,8 @@ public partial class kontrol : MonoBehaviour {
         if ((sayac == 15) && (puanYeterli == false)) {
             tamamPanel.SetActive(true);
             metin2.text = "Tebrikler tüm kapsülleri buldunuz. ADA 2'ye geçebilirsiniz.";
-            // AddListener adds a listener on every call and never removes earlier ones, so one
-            // click can run several handlers.
+            // The earlier listener is removed first, so one click runs kapatMesajFonk once.
+            soruTamam.onClick.RemoveListener(kapatMesajFonk);
             soruTamam.onClick.AddListener(kapatMesajFonk);
         }
         araba.isKinematic = false;
@@ -195,6 +195,7 @@ public partial class kontrol : MonoBehaviour {
             araba.isKinematic = true;
             tamamPanel.SetActive(true);
             metin2.text = "Yarışmaya başlamak için 'BAŞLA' yazısından geçiniz ya da serbest gezi yapabilirsiniz.";
+            soruTamam.onClick.RemoveListener(kapatFonk);
             soruTamam.onClick.AddListener(kapatFonk);
             // The trigger object is hidden after the first pass so the hint appears once.
             bilgi.SetActive(false);
@@ -205,6 +206,7 @@ public partial class kontrol : MonoBehaviour {
             tamamPanel.SetActive(true);
             metin2.text = "İpucuyu tekrar görmek için sağdaki 'GÖREV' düğmesini, haritada kapsulü görmek için soldaki 'KONUM' düğmesini kullanabilirsiniz." +
                           "Haritadaki sürelerin,yakıtın ve 'KONUM' düğmesinin para puanınızı düşürdüğü unutmayınız. BAŞARILAR...";
+            soruTamam.onClick.RemoveListener(kapatFonk);
             soruTamam.onClick.AddListener(kapatFonk);
             ilkKapsulEngel.SetActive(false);
         }

@@ -204,6 +204,7 @@ public partial class kontrol : MonoBehaviour
             araba.isKinematic = true;
             gitPanel.SetActive(true);
             gitMetin.text = "KAZANDINIZ!!!";
+            git.onClick.RemoveListener(gitFonk);
             git.onClick.AddListener(gitFonk);
             // Both flags are set only here, and they mark the game as won and finished for the
             // code that reads them.
@@ -223,6 +224,7 @@ public partial class kontrol : MonoBehaviour
                 // The capsule is turned back on and moved to a fixed spot for the island 2 stage.
                 kripteks_kapsul.SetActive(true);
                 kripteks_kapsul.transform.position = new Vector3(571.267f, 18.35f, 258.95f);
+                git.onClick.RemoveListener(gitFonk);
                 git.onClick.AddListener(gitFonk);
             }
             else
@@ -230,6 +232,7 @@ public partial class kontrol : MonoBehaviour
                 araba.isKinematic = true;
                 gitPanel.SetActive(true);
                 gitMetin.text = "15 kapsulü bulduktan sonra ADA 2'ye gidebilirsiniz.";
+                git.onClick.RemoveListener(gitFonk);
                 git.onClick.AddListener(gitFonk);
             }
 
@@ -642,6 +645,7 @@ public partial class kontrol : MonoBehaviour
             AudioSource.PlayClipAtPoint(bilgiSes, transform.position, volume*2);
             araba.isKinematic = true;
             bilgiPanel.SetActive(true);
+            bilgiTamam.onClick.RemoveListener(kapatBilgiFonk);
             bilgiTamam.onClick.AddListener(kapatBilgiFonk);
         }else if (temas.gameObject.CompareTag("basla"))
         {
@@ -650,6 +654,7 @@ public partial class kontrol : MonoBehaviour
             araba.isKinematic = true;
             tamamPanel.SetActive(true);
             metin2.text = "İlerideki mavi ışık saçan kapsulü alınız, soruyu çözdükten sonra kapsülden çıkan ipucuyu takip ediniz.";
+            soruTamam.onClick.RemoveListener(kapatFonk);
             soruTamam.onClick.AddListener(kapatFonk);
             Destroy(basla);
         }else if (temas.gameObject.CompareTag("su"))
@@ -690,6 +695,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Kripteks köyünü bulunuz.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 // The capsule's next position is given as fixed world coordinates, and it has to
                 // match the place named in the clue text above.
@@ -706,6 +712,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Kripteks köy sahilini bulunuz.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                kripteks_kapsul.transform.position = new Vector3(515f, 17.3f, 159f);
             }else if (sayac == 3 && level == 1)
@@ -720,6 +727,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Büyük gölü bulunuz.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 kripteks_kapsul.transform.position = new Vector3(467.5f, 20f, 122.7f);
             }
@@ -735,6 +743,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Küçük gölü bulunuz.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 kripteks_kapsul.transform.position = new Vector3(484.6f, 17.15f, 91.63f);
             }
@@ -750,6 +759,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "En yüksek tepeye çıkınız.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 kripteks_kapsul.transform.position = new Vector3(438.43f, 32.252f, 73.54f);
             }
@@ -765,6 +775,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Kripteks Köyü'nün arkasındaki sıradağlara çıkınız.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 kripteks_kapsul.transform.position = new Vector3(493f, 23.44f, 197f);
             }
@@ -780,6 +791,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Rampayı bularak üzerine çıkınız.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 kripteks_kapsul.transform.position = new Vector3(420f, 18.5f, 32.46f);
             }
@@ -795,6 +807,7 @@ public partial class kontrol : MonoBehaviour
                 puanmetin.text = puan.ToString();
                 puanmetin.fontSize = 100;
                 metin2.text = "Denizdeki batığı bulunuz.";
+                soruTamam.onClick.RemoveListener(kapatFonk);
                 soruTamam.onClick.AddListener(kapatFonk);
                 // The eighth capsule ends the tour. Setting level to 2 and sayac to 0 makes the
                 // next capsule start the question stage at sayac 1, and the prices of gold, fuel
@@ -870,6 +883,7 @@ public partial class kontrol : MonoBehaviour
                     tamamPanel.SetActive(true);
                     metin2.text = "Tebrikler tüm kapsülleri buldunuz. ADA 2'ye geçebilirsiniz.";
                     kripteks_kapsul.SetActive(false);
+                    soruTamam.onClick.RemoveListener(kapatMesajFonk);
                     soruTamam.onClick.AddListener(kapatMesajFonk);
                 }
 
@@ -3503,11 +3517,15 @@ public partial class kontrol : MonoBehaviour
                     labirentIsik8.SetActive(true);
                     labirentIsik9.SetActive(true);
                 }
-                // AddListener is called again on every capsule and never removed in this method.
-                // Each call adds one more handler to the same button.
+                // AddListener is called again on every capsule, after the earlier handler is
+                // removed, so each button keeps one handler.
+                dugme1.onClick.RemoveListener(dugme1fonk);
                 dugme1.onClick.AddListener(dugme1fonk);
+                dugme2.onClick.RemoveListener(dugme2fonk);
                 dugme2.onClick.AddListener(dugme2fonk);
+                dugme3.onClick.RemoveListener(dugme3fonk);
                 dugme3.onClick.AddListener(dugme3fonk);
+                dugme4.onClick.RemoveListener(dugme4fonk);
                 dugme4.onClick.AddListener(dugme4fonk);
                 // The capsule is moved to the position stored for the chosen set, taken from three
                 // parallel arrays, one per axis. Each array needs an entry for every dizisayi that
