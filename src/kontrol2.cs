@@ -92,7 +92,9 @@ public class kontrol2 : MonoBehaviour {
         
         }
 
+        cikis.onClick.RemoveListener(cikisyap);
         cikis.onClick.AddListener(cikisyap);
+        yeni.onClick.RemoveListener(yenioyun);
         yeni.onClick.AddListener(yenioyun);
 
         tekerDondur();
@@ -107,7 +109,10 @@ public class kontrol2 : MonoBehaviour {
         }
         if (CrossPlatformInputManager.GetButton("menubutton")) {
             // Kinematic mode takes the car out of the physics simulation, so it stays parked while
-            // the figure walks.
+            // the figure walks. Leaving the car puts the figure 3 units beside it, out of the 2-unit
+            // reach that hands control back to the car.
+            if (kontrolkimde == false)
+                Kapsul.position = new Vector3(transform.position.x + 3, transform.position.y, transform.position.z);
             araba.isKinematic = true;
             kontrolkimde = true;
 
@@ -130,8 +135,8 @@ public class kontrol2 : MonoBehaviour {
                 kameraAdam.enabled = false;
                 kamera1.enabled = true;
 
-                // The figure rides above the car, so walking resumes from the car's position when
-                // the menu button is pressed.
+                // The figure rides above the car, so walking resumes beside the car when the menu
+                // button is pressed.
                 Kapsul.position = new Vector3(transform.position.x, transform.position.y + 5, transform.position.z );
 
                 // Stick input between -0.8 and 0.8 counts as idle. Forward drive uses 5 times hiz
@@ -222,13 +227,18 @@ public class kontrol2 : MonoBehaviour {
                     if (Mathf.Abs(Kapsul.transform.position.z - kripteks_kapsul.transform.position.z) <= 2) {
                         suref = 30;
                         sorupanel.SetActive(true);
-                        // Ceil of a float in [0,5] gives 1 to 5, and 0 only when the roll is
-                        // exactly 0. For example, 2.3 gives 3.
-                        dizisayi = (int)Mathf.Ceil(UnityEngine.Random.Range(0f, 5f));
+                        // Ceil of a float in [0,3] gives 1 to 3, and 0 only when the roll is
+                        // exactly 0. For example, 2.3 gives 3. The place arrays hold indexes 0 to 3.
+                        dizisayi = (int)Mathf.Ceil(UnityEngine.Random.Range(0f, 3f));
                         dugme1.enabled=true;
                         dugme2.enabled = true;
                         dugme3.enabled = true;
                         dugme4.enabled = true;
+                        // The listeners of the last question are taken off, so each button keeps one.
+                        dugme1.onClick.RemoveListener(dugme1fonk);
+                        dugme2.onClick.RemoveListener(dugme2fonk);
+                        dugme3.onClick.RemoveListener(dugme3fonk);
+                        dugme4.onClick.RemoveListener(dugme4fonk);
                         if (dizisayi == 1) {
                             metin.text = "Ahtapotlarda kaç tane kalp vardır?";
                             dugmemetin1.text = "1";
@@ -403,7 +413,6 @@ public class kontrol2 : MonoBehaviour {
         puan += 100;
         puanmetin.text = "" + puan;
         puanmetin.fontSize = 100;
-        dizisayi = 100;
         if (dizisayi == 1) {
             metin.text = " Rüzgar eser döndürür, Don Kişot'a saldırır.";
         }
@@ -425,6 +434,7 @@ public class kontrol2 : MonoBehaviour {
             hak--;
             metin.text = hak + " hakkınız kalmıştır. Rüzgar eser döndürür, Don Kişot'a saldırır.";
         }
+        dizisayi = 100;
     }
     void dugme4fonk() {
         dugme1.enabled = false;

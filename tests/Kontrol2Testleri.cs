@@ -37,6 +37,21 @@ public class Kontrol2Testleri : OyunTesti
         sahne.Kare(10);
         Assert.Equal(7f, k2.Kapsul.position.x - once.x, 3);
         Assert.Equal(0f, k2.Kapsul.position.z - once.z, 3);
+        Sahne.Eksen("Vertical", 0f);
+
+        // Kapsul her bulunusta dizilerdeki bir yere gider; dugmelerde tek isleyici kalir.
+        for (int i = 0; i < 20; i++)
+        {
+            sahne.Konum("Kapsul", k2.kripteks_kapsul.transform.position);
+            sahne.Kare(1);
+            Assert.InRange(k2.dizisayi, 1, 3);
+        }
+        Assert.Empty(sahne.hatalar);
+        int soru = k2.dizisayi;
+        (k2.hak, k2.puan) = (3, 0);
+        sahne.Tikla("dugme3");
+        Assert.Equal((100, soru == 1 ? 3 : 2), (k2.puan, k2.hak));
+        Assert.EndsWith(soru == 1 ? "Don Kişot'a saldırır." : soru == 2 ? "agaç diplerinde." : "aradığın şifre.", k2.metin.text);
     }
 
     [Fact]
@@ -59,6 +74,16 @@ public class Kontrol2Testleri : OyunTesti
         Sahne.Eksen("Vertical", 0f);
         sahne.Kare(1);
         Assert.Equal(0f, k2.arkasol.motorTorque);
+
+        // Menu dugmesi arabadan indirir; adam arabanin yaninda kalir.
+        Sahne.Dugme("menubutton", true);
+        sahne.Kare(1);
+        Sahne.Dugme("menubutton", false);
+        sahne.Kare(1);
+        Assert.True(k2.kontrolkimde && k2.araba.isKinematic);
+        sahne.Konum("Kapsul", new Vector3(1f, 0f, 1f));
+        sahne.Kare(1);
+        Assert.False(k2.kontrolkimde);
         Sahne.Eksen("Vertical", -1f);
         Sahne.Eksen("Horizontal", 1f);
         sahne.Kare(1);
