@@ -7,6 +7,7 @@ public class carpma : MonoBehaviour {
     public GameObject arabaLamba2,arabaLamba1;
     public GameObject Isik1, Isik2;
     public bool gazKontrol, frenKontrol, sesBasla;
+    public bool frenSesKontrol;
     public WheelCollider onsag,arkasag,onsol,arkasol;
     public float donAci,hiz,TekerAcisi,sureVites;
     public float donmehiz;
@@ -132,12 +133,13 @@ public class carpma : MonoBehaviour {
         //Freni kullandığımızda kodlarımız çalışır.
         if (frenKontrol == true)
         {       
-            if (vites == 1 || vites == 3)
+            if ((vites == 1 || vites == 3) && !frenSesKontrol)
             {
                 AudioSource.PlayClipAtPoint(fren, transform.position, volume / 2); //Frende 1 ve 3. vitese diğer viteslerden daha yüksek verim girdiği için direk olarak sesi düşürüyoruz
+                frenSesKontrol = true;
             }
-            // Braking forces gear 4, so the brake clip plays once per press unless the throttle
-            // block sets gear 3 or 1 again the next frame.
+            // Braking forces gear 4. The brake clip plays once per press: frenSesKontrol holds
+            // until the brake is released, even when the throttle block sets gear 3 or 1 again.
             if (vites != -1)
             {
                 vites = 4;
@@ -153,6 +155,7 @@ public class carpma : MonoBehaviour {
         }
         else if(frenKontrol == false)
         {
+            frenSesKontrol = false;
             arkasol.brakeTorque = 0; //Araba durduktan sonra biraz daha gitmemesi için süreksiz fren yaparak verdiğimiz hızları azalttık.
             arkasag.brakeTorque = 0; //Araba durduktan sonra biraz daha gitmemesi için süreksiz fren yaparak verdiğimiz hızları azalttık.
             Isik1.SetActive(false);

@@ -30,6 +30,17 @@ public class CarpmaTestleri : OyunTesti
         Assert.Equal(0f, c.arkasol.brakeTorque);
         Assert.False(c.Isik1.activeSelf);
 
+        // Gazla birlikte basili tutulan fren, sesini basista bir kez calar.
+        sahne.Cagir("gazBasFonk");
+        sahne.Kare(30);
+        sahne.Cagir("frenBasFonk");
+        int ses = AudioSource.calinanSes;
+        sahne.Kare(10);
+        Assert.Equal(ses + 1, AudioSource.calinanSes);
+        sahne.Cagir("frenCekFonk");
+        sahne.Cagir("gazCekFonk");
+        sahne.Kare(1);
+
         sahne.Cagir("vitesGecisFonk");
         Assert.Equal(-1, c.vites);
         Assert.True(c.hizSecici1.activeSelf && !c.hizSecici2.activeSelf);
