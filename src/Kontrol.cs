@@ -234,6 +234,8 @@ public partial class kontrol : MonoBehaviour
     public bool haritaKontrol;
     public bool finishKontrol;
     public bool son;
+    public bool yakitUyariKontrol;
+    public bool sureUyariKontrol;
 
     public Text metin;
     public Text dugmemetin1;
@@ -389,14 +391,14 @@ public partial class kontrol : MonoBehaviour
         // is shown in place of the name.
         if(System.IO.File.Exists(Application.persistentDataPath.ToString()+"/kayitAd.txt"))
         {
-            // The reader is never closed, so the file handle stays open after Start. The true
-            // argument turns on byte-order-mark detection for the encoding.
+            // The true argument turns on byte-order-mark detection for the encoding.
             StreamReader reader = new StreamReader(Application.persistentDataPath.ToString()+"/kayitAd.txt", true);
             // ReadLine returns null for an empty file. Concatenating it with "" then shows an
             // empty label instead of throwing.
             string hold = reader.ReadLine();
 
             kullaniciMetin.text = "" + (hold);
+            reader.Close();
         }
 
         else

@@ -386,20 +386,31 @@ public partial class kontrol : MonoBehaviour {
             // The fuel bar loses 0.003 of x-scale per second. A bar starting at scale 1 empties in
             // about 333 seconds.
             fuel_gosterge.transform.localScale = fuel_gosterge.transform.localScale - new Vector3(Time.deltaTime * 0.003f, 0f, 0f);
-            // These are the warning windows just below 0.2, 0.1, 0.05 and 0.02. While the bar is
-            // inside one, the sound plays every frame. At 0.003 per second, the 0.005-wide windows
-            // last about 1.7 seconds, and the 0.0005-wide window about 0.17 seconds.
+            // These are the warning windows just below 0.2, 0.1, 0.05 and 0.02. The sound plays
+            // once as the bar enters one. At 0.003 per second, the 0.005-wide windows last about
+            // 1.7 seconds, and the 0.0005-wide window about 0.17 seconds.
             if ((fuel_gosterge.transform.localScale.x <= 0.2 && fuel_gosterge.transform.localScale.x >= 0.195) || (fuel_gosterge.transform.localScale.x <= 0.1 && fuel_gosterge.transform.localScale.x >= 0.095) || (fuel_gosterge.transform.localScale.x <= 0.05 && fuel_gosterge.transform.localScale.x >= 0.0495) || (fuel_gosterge.transform.localScale.x <= 0.02 && fuel_gosterge.transform.localScale.x >= 0.0195))
             {
                 fuel_gosterge.GetComponent<Image>().material.color=Color.red;
-                AudioSource.PlayClipAtPoint(fuelUyari, this.transform.position, volume*3);
-
+                if (!yakitUyariKontrol)
+                    AudioSource.PlayClipAtPoint(fuelUyari, this.transform.position, volume*3);
+                yakitUyariKontrol = true;
+            }
+            else
+            {
+                yakitUyariKontrol = false;
             }
             // sure is an integer, so each condition matches only 29, 19 or 9. The warning plays
-            // every frame during those whole seconds.
+            // once as each of those seconds starts.
             if ((sure < 30 && sure > 28) || (sure < 20 && sure > 18) || (sure < 10 && sure > 8))
             {
-                AudioSource.PlayClipAtPoint(sureUyari, this.transform.position, volume*2);
+                if (!sureUyariKontrol)
+                    AudioSource.PlayClipAtPoint(sureUyari, this.transform.position, volume*2);
+                sureUyariKontrol = true;
+            }
+            else
+            {
+                sureUyariKontrol = false;
             }
             // While menuPanelKontrol holds, the result panel and score text are refreshed every
             // frame.
