@@ -59,8 +59,9 @@ public partial class kontrol : MonoBehaviour {
                 haritaSayac++;
             }
             else {
-                // Refused opening: haritaAcik stays true although the map did not open, so the
-                // next press flips it to false and runs the closing branch.
+                // Refused opening: haritaAcik goes back to false, so the next press tries to open
+                // the map again.
+                haritaAcik = false;
                 haritaKontrol = false;
                 kameraADA1.enabled = false;
                 kameraADA2.enabled = false;

@@ -29,12 +29,12 @@ public partial class kontrol : MonoBehaviour
             fuel_gosterge.transform.localScale += new Vector3(0.5f, 0, 0);
             fuel_gosterge.GetComponent<Image>().material.color = Color.cyan;
             // The x scale is capped at 1 and y and z are reset to the gauge's base proportions.
-            // Because the pickup-hiding tests below are joined to this test by else-if, they only
-            // run when the gauge stays under 1 after the increase.
+            // The collected can is hidden below whether or not the gauge was capped.
             if (fuel_gosterge.transform.localScale.x >= 1)
             {
                 fuel_gosterge.transform.localScale = new Vector3(1f, 0.43f, 1.16f);
-            }else if (temas.gameObject.name == "b1")
+            }
+            if (temas.gameObject.name == "b1")
             {
                 b1.SetActive(false);
             }
@@ -2578,7 +2578,7 @@ public partial class kontrol : MonoBehaviour
                         dugmemetin1.text = "1982";
                         dugmemetin2.text = "1961";
                         dugmemetin3.text = "1924";
-                        dugmemetin4.text = "1924";
+                        dugmemetin4.text = "1921";
                     }
                     else if (icDizisayi == 4)
                     {
@@ -3161,7 +3161,7 @@ public partial class kontrol : MonoBehaviour
                     else if (icDizisayi == 2)
                     {
                         metin.text = "Yüzüklerin Efendisi ve Hobbitfilm serilerinin müziklerini yapan Oscar ödüllübesteci kimdir? ";
-                        dugmemetin1.text = "labirentIsik2.SetActive(true);";
+                        dugmemetin1.text = "John Williams";
                         dugmemetin2.text = "Hans Zimmer";
                         dugmemetin3.text = "Ennio Marricone";
                         dugmemetin4.text = "Howard Shore";
