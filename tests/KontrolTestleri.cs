@@ -43,7 +43,11 @@ public class KontrolTestleri : OyunTesti
         Assert.True(k.levelPanel.activeSelf);
         Assert.Equal(("buyuk", "Ali"), (k.girisSecim, k.isim));
 
+        // Dugmeler her karede yeniden baglanir; bir tiklama isleyiciyi bir kez calistirir.
+        sahne.Kare(5);
+        int ses = AudioSource.calinanSes;
         sahne.Tikla("level3");
+        Assert.Equal(ses + 1, AudioSource.calinanSes);
         Assert.Equal(3, k.level);
         Assert.False(k.levelPanel.activeSelf);
         Assert.False(k.mesafeMetin.enabled);
@@ -86,6 +90,12 @@ public class KontrolTestleri : OyunTesti
         Assert.Equal("59", k.suremetin.text);
         sahne.Kare(100);
         Assert.Equal("57", k.suremetin.text);
+
+        // Sure uyarisi 29. saniyenin basinda bir kez calar.
+        k.suref = 28.9f;
+        int ses = AudioSource.calinanSes;
+        sahne.Kare(20);
+        Assert.Equal(("29", ses + 1), (k.suremetin.text, AudioSource.calinanSes));
     }
 
     [Fact]
@@ -150,6 +160,10 @@ public class KontrolTestleri : OyunTesti
         }
         Assert.Equal(new[] { 2, 3 }, cikanlar.Take(2));
         Assert.Equal(Enumerable.Range(4, 11), cikanlar.Skip(2).OrderBy(d => d));
+        // Kapsul basina dugmede tek isleyici: bir cevap puani bir kez ekler.
+        int puan = k.puan;
+        sahne.Tikla("dugme1");
+        Assert.InRange(k.puan - puan, 2000, 3000);
 
         sahne.Tetik("OnTriggerEnter", "kap", "kripteks_kapsul");
         Assert.Equal(15, k.sayac);
@@ -185,7 +199,13 @@ public class KontrolTestleri : OyunTesti
         Assert.Equal("açık: Yetersiz Para Puan", sahne.Bak("arabaMetin"));
         Assert.True(k.s4.activeSelf);
 
-        sahne.Kare(160);
+        // Yakit uyarisi gosterge bir pencereye girince bir kez calar.
+        k.fuel_gosterge.transform.localScale = new Vector3(0.1999f, 0.43f, 1.16f);
+        int ses = AudioSource.calinanSes;
+        sahne.Kare(20);
+        Assert.Equal(ses + 1, AudioSource.calinanSes);
+
+        sahne.Kare(140);
         Assert.False(k.arabaMetin.activeSelf);
         Assert.False(k.b5.activeSelf);
         sahne.Kare(1400);
@@ -229,10 +249,12 @@ public class KontrolTestleri : OyunTesti
         Assert.Equal(0f, Time.timeScale);
 
         sahne.Tikla("soruTamam");
-        sahne.Kare(1);
+        sahne.Kare(5);
+        reklam reklam = GameObject.FindGameObjectWithTag("reklam").GetComponent<reklam>();
+        int istek = reklam.gosterimIstegi;
         sahne.Tikla("cikis");
         Assert.True(Application.cikisIstendi);
-        Assert.True(GameObject.FindGameObjectWithTag("reklam").GetComponent<reklam>().gosterimIstegi > 0);
+        Assert.Equal(istek + 1, reklam.gosterimIstegi);
 
         Application.cikisIstendi = false;
         kontrol eski = k;

@@ -78,6 +78,7 @@ public class KuralTestleri : OyunTesti
         k.puan = 3000;
         sahne.Tetik("OnTriggerEnter", "bidon", "b2");
         Assert.Equal(new Vector3(1f, 0.43f, 1.16f), k.fuel_gosterge.transform.localScale);
+        Assert.False(k.b2.activeSelf);
 
         float sure = k.suref;
         k.sayac = 2;
