@@ -389,15 +389,13 @@ public partial class kontrol : MonoBehaviour
 
         // The saved player name is read from persistent storage. Without the file, a fixed message
         // is shown in place of the name.
-        if(System.IO.File.Exists(Application.persistentDataPath.ToString()+"/kayitAd.txt"))
+        if(System.IO.File.Exists(Application.persistentDataPath+"/kayitAd.txt"))
         {
             // The true argument turns on byte-order-mark detection for the encoding.
-            StreamReader reader = new StreamReader(Application.persistentDataPath.ToString()+"/kayitAd.txt", true);
+            StreamReader reader = new StreamReader(Application.persistentDataPath+"/kayitAd.txt", true);
             // ReadLine returns null for an empty file. Concatenating it with "" then shows an
             // empty label instead of throwing.
-            string hold = reader.ReadLine();
-
-            kullaniciMetin.text = "" + (hold);
+            kullaniciMetin.text = "" + reader.ReadLine();
             reader.Close();
         }
 

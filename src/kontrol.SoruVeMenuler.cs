@@ -394,23 +394,23 @@ public partial class kontrol : MonoBehaviour {
 	{
 		AudioSource.PlayClipAtPoint(menuSes, transform.position,volume/5f);
 		
-		string path1 = Application.persistentDataPath.ToString()+"/kontrol.txt";
-		string path2 = Application.persistentDataPath.ToString()+"/yuzey.txt";
-		string path3 = Application.persistentDataPath.ToString()+"/kayitGorev.txt";
-		string path4 = Application.persistentDataPath.ToString()+"/kayitSayac.txt";
-		string path5 = Application.persistentDataPath.ToString()+"/kayitAd.txt";
-		string path6 = Application.persistentDataPath.ToString()+"/kayitSecim.txt";
-        string path7 = Application.persistentDataPath.ToString()+"/kayitLevel.txt";
-        string path8 = Application.persistentDataPath.ToString()+"/kayitPuan.txt";
-        string path9 = Application.persistentDataPath.ToString()+"/kayitSure.txt";
-        string path10 = Application.persistentDataPath.ToString()+"/kayitYakit.txt";
-        string path11 = Application.persistentDataPath.ToString()+"/kayitHak.txt";
-        string path12 = Application.persistentDataPath.ToString() + "/kayitKonumX.txt";
-        string path13 = Application.persistentDataPath.ToString() + "/kayitKonumY.txt";
-        string path14 = Application.persistentDataPath.ToString() + "/kayitKonumZ.txt";
-		string path15 = Application.persistentDataPath.ToString() + "/kayitKonumKapsulX.txt";
-        string path16 = Application.persistentDataPath.ToString() + "/kayitKonuKapsulmY.txt";
-        string path17 = Application.persistentDataPath.ToString() + "/kayitKonumKapsulZ.txt";
+		string path1 = Application.persistentDataPath+"/kontrol.txt";
+		string path2 = Application.persistentDataPath+"/yuzey.txt";
+		string path3 = Application.persistentDataPath+"/kayitGorev.txt";
+		string path4 = Application.persistentDataPath+"/kayitSayac.txt";
+		string path5 = Application.persistentDataPath+"/kayitAd.txt";
+		string path6 = Application.persistentDataPath+"/kayitSecim.txt";
+        string path7 = Application.persistentDataPath+"/kayitLevel.txt";
+        string path8 = Application.persistentDataPath+"/kayitPuan.txt";
+        string path9 = Application.persistentDataPath+"/kayitSure.txt";
+        string path10 = Application.persistentDataPath+"/kayitYakit.txt";
+        string path11 = Application.persistentDataPath+"/kayitHak.txt";
+        string path12 = Application.persistentDataPath + "/kayitKonumX.txt";
+        string path13 = Application.persistentDataPath + "/kayitKonumY.txt";
+        string path14 = Application.persistentDataPath + "/kayitKonumZ.txt";
+		string path15 = Application.persistentDataPath + "/kayitKonumKapsulX.txt";
+        string path16 = Application.persistentDataPath + "/kayitKonuKapsulmY.txt";
+        string path17 = Application.persistentDataPath + "/kayitKonumKapsulZ.txt";
 
 		// The second argument is detectEncodingFromByteOrderMarks, not an append flag. Every file
 		// must exist or the constructor throws before any state is changed.
@@ -537,23 +537,23 @@ public partial class kontrol : MonoBehaviour {
 
 	public void kaydetOyunFonk()
 	{
-		string path1 = Application.persistentDataPath.ToString()+"/kontrol.txt";
-		string path2 = Application.persistentDataPath.ToString()+"/yuzey.txt";
-		string path3 = Application.persistentDataPath.ToString()+"/kayitGorev.txt";
-		string path4 = Application.persistentDataPath.ToString()+"/kayitSayac.txt";
-		string path5 = Application.persistentDataPath.ToString()+"/kayitAd.txt";
-		string path6 = Application.persistentDataPath.ToString()+"/kayitSecim.txt";
-        string path7 = Application.persistentDataPath.ToString()+"/kayitLevel.txt";
-        string path8 = Application.persistentDataPath.ToString()+"/kayitPuan.txt";
-        string path9 = Application.persistentDataPath.ToString()+"/kayitSure.txt";
-        string path10 = Application.persistentDataPath.ToString()+"/kayitYakit.txt";
-        string path11 = Application.persistentDataPath.ToString()+"/kayitHak.txt";
-        string path12 = Application.persistentDataPath.ToString() + "/kayitKonumX.txt";
-        string path13 = Application.persistentDataPath.ToString() + "/kayitKonumY.txt";
-        string path14 = Application.persistentDataPath.ToString() + "/kayitKonumZ.txt";
-		string path15 = Application.persistentDataPath.ToString() + "/kayitKonumKapsulX.txt";
-        string path16 = Application.persistentDataPath.ToString() + "/kayitKonuKapsulmY.txt";
-        string path17 = Application.persistentDataPath.ToString() + "/kayitKonumKapsulZ.txt";
+		string path1 = Application.persistentDataPath+"/kontrol.txt";
+		string path2 = Application.persistentDataPath+"/yuzey.txt";
+		string path3 = Application.persistentDataPath+"/kayitGorev.txt";
+		string path4 = Application.persistentDataPath+"/kayitSayac.txt";
+		string path5 = Application.persistentDataPath+"/kayitAd.txt";
+		string path6 = Application.persistentDataPath+"/kayitSecim.txt";
+        string path7 = Application.persistentDataPath+"/kayitLevel.txt";
+        string path8 = Application.persistentDataPath+"/kayitPuan.txt";
+        string path9 = Application.persistentDataPath+"/kayitSure.txt";
+        string path10 = Application.persistentDataPath+"/kayitYakit.txt";
+        string path11 = Application.persistentDataPath+"/kayitHak.txt";
+        string path12 = Application.persistentDataPath + "/kayitKonumX.txt";
+        string path13 = Application.persistentDataPath + "/kayitKonumY.txt";
+        string path14 = Application.persistentDataPath + "/kayitKonumZ.txt";
+		string path15 = Application.persistentDataPath + "/kayitKonumKapsulX.txt";
+        string path16 = Application.persistentDataPath + "/kayitKonuKapsulmY.txt";
+        string path17 = Application.persistentDataPath + "/kayitKonumKapsulZ.txt";
 		string yuzeyse;
 
 		// The surface is saved as "1" or "2" from which surface object is active; the loader
@@ -767,7 +767,7 @@ public partial class kontrol : MonoBehaviour {
 	{
 		AudioSource.PlayClipAtPoint(menuSes, transform.position,volume/35f);
 		girisSecim = "cocuk";
-		isim = isimKutu.text.ToString();
+		isim = isimKutu.text;
 		
 		// With an empty name the choice is recorded but the panels stay, so the player cannot
 		// proceed.
@@ -782,7 +782,7 @@ public partial class kontrol : MonoBehaviour {
 	{
 		AudioSource.PlayClipAtPoint(menuSes, transform.position,volume/35f);
 		girisSecim = "buyuk";
-		isim = isimKutu.text.ToString();
+		isim = isimKutu.text;
 
 		if (isim != string.Empty) 
 		{

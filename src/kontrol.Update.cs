@@ -327,7 +327,7 @@ public partial class kontrol : MonoBehaviour {
             // 0.3, which is 0.1 to 0.4. Exposure 1.3 - step falls from 0.9 to 0.6.
             if (step >= 0.4 && step <= 0.7) {
                 RenderSettings.ambientLight = Color.Lerp (Color.white, Color.red, step-0.3f);
-                gunes.GetComponent<Light> ().color = Color.Lerp (Color.white, Color.red, step - 0.3f);
+                gunes.color = Color.Lerp (Color.white, Color.red, step - 0.3f);
                 RenderSettings.skybox.SetColor ("_SkyTint", Color.Lerp (Color.gray, Color.white, step));
                 RenderSettings.skybox.SetFloat ("_Exposure", 1.3f - step);
 				
@@ -343,7 +343,7 @@ public partial class kontrol : MonoBehaviour {
 
 				}
                 RenderSettings.ambientLight = Color.Lerp (renk, Color.black, step - 0.3f);
-				gunes.GetComponent<Light> ().color = Color.Lerp (renk, Color.black, step-0.3f);
+				gunes.color = Color.Lerp (renk, Color.black, step-0.3f);
 				// The sky tint lerp is only updated up to step 1. Between 1 and 1.3 it holds its
 				// last value while exposure keeps dropping.
 				if (step <= 1f) {
@@ -366,7 +366,7 @@ public partial class kontrol : MonoBehaviour {
 
 				step2 = step2 - (Time.deltaTime / duration)/50;
                 RenderSettings.ambientLight = Color.Lerp (Color.white, Color.black, step2);
-				gunes.GetComponent<Light> ().color = Color.Lerp (Color.white, Color.black, step2);
+				gunes.color = Color.Lerp (Color.white, Color.black, step2);
 				RenderSettings.skybox.SetColor ("_SkyTint", Color.Lerp (Color.gray,Color.black, step2));
 				RenderSettings.skybox.SetFloat ("_Exposure",  1f-step2);
 				// When step2 reaches 0, the cycle restarts: step returns to 0 and step2 to 1.
