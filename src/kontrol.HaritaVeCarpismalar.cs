@@ -213,8 +213,8 @@ public partial class kontrol : MonoBehaviour {
         }
     }
 
-    public void OnTriggerStay (Collider col2) {
-        if (col2.gameObject.CompareTag("su")) {
+    public void OnTriggerStay (Collider col) {
+        if (col.gameObject.CompareTag("su")) {
             // This runs every physics step while inside water, so a new clip starts on each step.
             AudioSource.PlayClipAtPoint(suAlti, transform.position, volume * 10);
         }

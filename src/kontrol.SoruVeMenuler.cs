@@ -394,54 +394,54 @@ public partial class kontrol : MonoBehaviour {
 	{
 		AudioSource.PlayClipAtPoint(menuSes, transform.position,volume/5f);
 		
-		string path1 = Application.persistentDataPath+"/kontrol.txt";
-		string path2 = Application.persistentDataPath+"/yuzey.txt";
-		string path3 = Application.persistentDataPath+"/kayitGorev.txt";
-		string path4 = Application.persistentDataPath+"/kayitSayac.txt";
-		string path5 = Application.persistentDataPath+"/kayitAd.txt";
-		string path6 = Application.persistentDataPath+"/kayitSecim.txt";
-        string path7 = Application.persistentDataPath+"/kayitLevel.txt";
-        string path8 = Application.persistentDataPath+"/kayitPuan.txt";
-        string path9 = Application.persistentDataPath+"/kayitSure.txt";
-        string path10 = Application.persistentDataPath+"/kayitYakit.txt";
-        string path11 = Application.persistentDataPath+"/kayitHak.txt";
-        string path12 = Application.persistentDataPath + "/kayitKonumX.txt";
-        string path13 = Application.persistentDataPath + "/kayitKonumY.txt";
-        string path14 = Application.persistentDataPath + "/kayitKonumZ.txt";
-		string path15 = Application.persistentDataPath + "/kayitKonumKapsulX.txt";
-        string path16 = Application.persistentDataPath + "/kayitKonuKapsulmY.txt";
-        string path17 = Application.persistentDataPath + "/kayitKonumKapsulZ.txt";
+		string kontrolYol = Application.persistentDataPath+"/kontrol.txt";
+		string yuzeyYol = Application.persistentDataPath+"/yuzey.txt";
+		string gorevYol = Application.persistentDataPath+"/kayitGorev.txt";
+		string sayacYol = Application.persistentDataPath+"/kayitSayac.txt";
+		string adYol = Application.persistentDataPath+"/kayitAd.txt";
+		string secimYol = Application.persistentDataPath+"/kayitSecim.txt";
+        string levelYol = Application.persistentDataPath+"/kayitLevel.txt";
+        string puanYol = Application.persistentDataPath+"/kayitPuan.txt";
+        string sureYol = Application.persistentDataPath+"/kayitSure.txt";
+        string yakitYol = Application.persistentDataPath+"/kayitYakit.txt";
+        string hakYol = Application.persistentDataPath+"/kayitHak.txt";
+        string arabaKonumXYol = Application.persistentDataPath + "/kayitKonumX.txt";
+        string arabaKonumYYol = Application.persistentDataPath + "/kayitKonumY.txt";
+        string arabaKonumZYol = Application.persistentDataPath + "/kayitKonumZ.txt";
+		string kapsulKonumXYol = Application.persistentDataPath + "/kayitKonumKapsulX.txt";
+        string kapsulKonumYYol = Application.persistentDataPath + "/kayitKonuKapsulmY.txt";
+        string kapsulKonumZYol = Application.persistentDataPath + "/kayitKonumKapsulZ.txt";
 
 		// The second argument is detectEncodingFromByteOrderMarks, not an append flag. Every file
 		// must exist or the constructor throws before any state is changed.
-		StreamReader strReader1 = new StreamReader(path1,true);
-		StreamReader strReader2 = new StreamReader(path2,true);
-		StreamReader strReader3 = new StreamReader(path3,true);
-		// Readers 4-6 take the capsule files (path15-17) and 15-17 the car files (path12-14); this
-		// pairing must match the writer order in kaydetOyunFonk.
-		StreamReader strReader4 = new StreamReader(path15,true);
-        StreamReader strReader5 = new StreamReader(path16,true);
-        StreamReader strReader6 = new StreamReader(path17,true);
-        StreamReader strReader7 = new StreamReader(path4,true);
-		StreamReader strReader8 = new StreamReader(path5,true);
-		StreamReader strReader9 = new StreamReader(path6,true);
-        StreamReader strReader10 = new StreamReader(path7,true);
-        StreamReader strReader11 = new StreamReader(path8,true);
-        StreamReader strReader12 = new StreamReader(path9,true);
-        StreamReader strReader13 = new StreamReader(path10,true);
-        StreamReader strReader14 = new StreamReader(path11,true);
-        StreamReader strReader15 = new StreamReader(path12,true);
-        StreamReader strReader16 = new StreamReader(path13,true);
-        StreamReader strReader17 = new StreamReader(path14,true);
+		StreamReader strReader1 = new StreamReader(kontrolYol,true);
+		StreamReader strReader2 = new StreamReader(yuzeyYol,true);
+		StreamReader strReader3 = new StreamReader(gorevYol,true);
+		// Readers 4-6 take the capsule files and 15-17 the car files; this pairing must match the
+		// writer order in kaydetOyunFonk.
+		StreamReader strReader4 = new StreamReader(kapsulKonumXYol,true);
+        StreamReader strReader5 = new StreamReader(kapsulKonumYYol,true);
+        StreamReader strReader6 = new StreamReader(kapsulKonumZYol,true);
+        StreamReader strReader7 = new StreamReader(sayacYol,true);
+		StreamReader strReader8 = new StreamReader(adYol,true);
+		StreamReader strReader9 = new StreamReader(secimYol,true);
+        StreamReader strReader10 = new StreamReader(levelYol,true);
+        StreamReader strReader11 = new StreamReader(puanYol,true);
+        StreamReader strReader12 = new StreamReader(sureYol,true);
+        StreamReader strReader13 = new StreamReader(yakitYol,true);
+        StreamReader strReader14 = new StreamReader(hakYol,true);
+        StreamReader strReader15 = new StreamReader(arabaKonumXYol,true);
+        StreamReader strReader16 = new StreamReader(arabaKonumYYol,true);
+        StreamReader strReader17 = new StreamReader(arabaKonumZYol,true);
 		
 		string kontrol = strReader1.ReadLine();
 		string yuzey = strReader2.ReadLine();
 		string gorevDizi = strReader3.ReadToEnd();
 		// float.Parse and int.Parse use the current culture, the same as the Write calls that
 		// produced the files; a missing or empty line throws here, leaving all readers unclosed.
-		float konumX = float.Parse(strReader4.ReadLine());
-		float konumY = float.Parse(strReader5.ReadLine());
-		float konumZ = float.Parse(strReader6.ReadLine());
+		float kapsulKonumX = float.Parse(strReader4.ReadLine());
+		float kapsulKonumY = float.Parse(strReader5.ReadLine());
+		float kapsulKonumZ = float.Parse(strReader6.ReadLine());
 		int sayacKontrolDizi = int.Parse(strReader7.ReadLine());
 		string adDizi = strReader8.ReadLine();
 		string secimDizi  = strReader9.ReadLine();
@@ -452,9 +452,9 @@ public partial class kontrol : MonoBehaviour {
         int sureDizi = int.Parse(strReader12.ReadLine());
         float yakitDizi = float.Parse(strReader13.ReadLine());
         int hakDizi = int.Parse(strReader14.ReadLine());
-        float konumIslemX = float.Parse(strReader15.ReadLine());
-        float konumIslemY = float.Parse(strReader16.ReadLine());
-        float konumIslemZ = float.Parse(strReader17.ReadLine());
+        float arabaKonumX = float.Parse(strReader15.ReadLine());
+        float arabaKonumY = float.Parse(strReader16.ReadLine());
+        float arabaKonumZ = float.Parse(strReader17.ReadLine());
 		
 		
 		// Anything other than "direksiyon", including a null first line, falls back to sensor
@@ -497,7 +497,7 @@ public partial class kontrol : MonoBehaviour {
 		
 		gorev = gorevDizi;
 
-		kripteks_kapsul.transform.position = new Vector3(konumX,konumY,konumZ);
+		kripteks_kapsul.transform.position = new Vector3(kapsulKonumX,kapsulKonumY,kapsulKonumZ);
 		sayac = sayacKontrolDizi;
 		sureacik = true;
 		isim = adDizi;
@@ -509,7 +509,7 @@ public partial class kontrol : MonoBehaviour {
         fuel_gosterge.transform.localScale = new Vector3(yakitDizi, 0.43f, 1.16f);
         fuel_gosterge.GetComponent<Image>().material.color = Color.cyan;
         hak = hakDizi;
-        araba.transform.position = new Vector3(konumIslemX, konumIslemY, konumIslemZ);
+        araba.transform.position = new Vector3(arabaKonumX, arabaKonumY, arabaKonumZ);
         menupanel.SetActive(false);
         puanmetin.text = puan.ToString();
 		
@@ -537,32 +537,32 @@ public partial class kontrol : MonoBehaviour {
 
 	public void kaydetOyunFonk()
 	{
-		string path1 = Application.persistentDataPath+"/kontrol.txt";
-		string path2 = Application.persistentDataPath+"/yuzey.txt";
-		string path3 = Application.persistentDataPath+"/kayitGorev.txt";
-		string path4 = Application.persistentDataPath+"/kayitSayac.txt";
-		string path5 = Application.persistentDataPath+"/kayitAd.txt";
-		string path6 = Application.persistentDataPath+"/kayitSecim.txt";
-        string path7 = Application.persistentDataPath+"/kayitLevel.txt";
-        string path8 = Application.persistentDataPath+"/kayitPuan.txt";
-        string path9 = Application.persistentDataPath+"/kayitSure.txt";
-        string path10 = Application.persistentDataPath+"/kayitYakit.txt";
-        string path11 = Application.persistentDataPath+"/kayitHak.txt";
-        string path12 = Application.persistentDataPath + "/kayitKonumX.txt";
-        string path13 = Application.persistentDataPath + "/kayitKonumY.txt";
-        string path14 = Application.persistentDataPath + "/kayitKonumZ.txt";
-		string path15 = Application.persistentDataPath + "/kayitKonumKapsulX.txt";
-        string path16 = Application.persistentDataPath + "/kayitKonuKapsulmY.txt";
-        string path17 = Application.persistentDataPath + "/kayitKonumKapsulZ.txt";
-		string yuzeyse;
+		string kontrolYol = Application.persistentDataPath+"/kontrol.txt";
+		string yuzeyYol = Application.persistentDataPath+"/yuzey.txt";
+		string gorevYol = Application.persistentDataPath+"/kayitGorev.txt";
+		string sayacYol = Application.persistentDataPath+"/kayitSayac.txt";
+		string adYol = Application.persistentDataPath+"/kayitAd.txt";
+		string secimYol = Application.persistentDataPath+"/kayitSecim.txt";
+        string levelYol = Application.persistentDataPath+"/kayitLevel.txt";
+        string puanYol = Application.persistentDataPath+"/kayitPuan.txt";
+        string sureYol = Application.persistentDataPath+"/kayitSure.txt";
+        string yakitYol = Application.persistentDataPath+"/kayitYakit.txt";
+        string hakYol = Application.persistentDataPath+"/kayitHak.txt";
+        string arabaKonumXYol = Application.persistentDataPath + "/kayitKonumX.txt";
+        string arabaKonumYYol = Application.persistentDataPath + "/kayitKonumY.txt";
+        string arabaKonumZYol = Application.persistentDataPath + "/kayitKonumZ.txt";
+		string kapsulKonumXYol = Application.persistentDataPath + "/kayitKonumKapsulX.txt";
+        string kapsulKonumYYol = Application.persistentDataPath + "/kayitKonuKapsulmY.txt";
+        string kapsulKonumZYol = Application.persistentDataPath + "/kayitKonumKapsulZ.txt";
+		string yuzeykaydet;
 
 		// The surface is saved as "1" or "2" from which surface object is active; the loader
 		// treats anything but "2" as surface one.
 		if(yuzey1.activeSelf==true)
-		yuzeyse = "1";
+		yuzeykaydet = "1";
 		
 		else
-		yuzeyse = "2";
+		yuzeykaydet = "2";
 
 		string kontrolkaydet;
 		
@@ -574,73 +574,73 @@ public partial class kontrol : MonoBehaviour {
 		
 		// File.CreateText truncates an existing file, so each save fully replaces the previous
 		// value.
-		StreamWriter strWriter1 =  File.CreateText(path1);
+		StreamWriter strWriter1 =  File.CreateText(kontrolYol);
 		strWriter1.Write(kontrolkaydet);
 		strWriter1.Close();
 		
-		StreamWriter strWriter2 =  File.CreateText(path2);
-		strWriter2.Write(yuzeyse);
+		StreamWriter strWriter2 =  File.CreateText(yuzeyYol);
+		strWriter2.Write(yuzeykaydet);
 		strWriter2.Close();
 
-		StreamWriter strWriter3 = File.CreateText(path3);
+		StreamWriter strWriter3 = File.CreateText(gorevYol);
 		strWriter3.Write(gorev);
 		strWriter3.Close();
 
-        // The capsule coordinates go to path15-17 and the car coordinates to path12-14, mirroring
-        // the reader assignment in kayitOyunDevamFonk.
-        StreamWriter strWriter4 = File.CreateText(path15);
+        // Writers 4-6 take the capsule coordinates and 15-17 the car coordinates, mirroring the
+        // reader assignment in kayitOyunDevamFonk.
+        StreamWriter strWriter4 = File.CreateText(kapsulKonumXYol);
 		strWriter4.Write(kripteks_kapsul.transform.position.x);
 		strWriter4.Close();
 
-		StreamWriter strWriter5 = File.CreateText(path16);
+		StreamWriter strWriter5 = File.CreateText(kapsulKonumYYol);
 		strWriter5.Write(kripteks_kapsul.transform.position.y);
 		strWriter5.Close();
 
-        StreamWriter strWriter6 = File.CreateText(path17);
+        StreamWriter strWriter6 = File.CreateText(kapsulKonumZYol);
 		strWriter6.Write(kripteks_kapsul.transform.position.z);
 		strWriter6.Close();
 
-		StreamWriter strWriter7 = File.CreateText(path4);
+		StreamWriter strWriter7 = File.CreateText(sayacYol);
 		strWriter7.Write(sayac);
 		strWriter7.Close();
 		
-		StreamWriter strWriter8 = File.CreateText(path5);
+		StreamWriter strWriter8 = File.CreateText(adYol);
 		strWriter8.Write(isim);
 		strWriter8.Close();
 		
-		StreamWriter strWriter9 = File.CreateText(path6);
+		StreamWriter strWriter9 = File.CreateText(secimYol);
 		strWriter9.Write(girisSecim);
 		strWriter9.Close();
 
-        StreamWriter strWriter10 = File.CreateText(path7);
+        StreamWriter strWriter10 = File.CreateText(levelYol);
         strWriter10.Write(level);
         strWriter10.Close();
 		
-        StreamWriter strWriter11 = File.CreateText(path8);
+        StreamWriter strWriter11 = File.CreateText(puanYol);
         strWriter11.Write(puan);
         strWriter11.Close();
 
-        StreamWriter strWriter12 = File.CreateText(path9);
+        StreamWriter strWriter12 = File.CreateText(sureYol);
         strWriter12.Write(sure);
         strWriter12.Close();
 
-        StreamWriter strWriter13 = File.CreateText(path10);
+        StreamWriter strWriter13 = File.CreateText(yakitYol);
         strWriter13.Write(fuel_gosterge.transform.localScale.x);
         strWriter13.Close();
 
-        StreamWriter strWriter14 = File.CreateText(path11);
+        StreamWriter strWriter14 = File.CreateText(hakYol);
         strWriter14.Write(hak);
         strWriter14.Close();
 
-        StreamWriter strWriter15 = File.CreateText(path12);
+        StreamWriter strWriter15 = File.CreateText(arabaKonumXYol);
         strWriter15.Write(araba.transform.position.x);
         strWriter15.Close();
 
-        StreamWriter strWriter16 = File.CreateText(path13);
+        StreamWriter strWriter16 = File.CreateText(arabaKonumYYol);
         strWriter16.Write(araba.transform.position.y);
         strWriter16.Close();
 
-        StreamWriter strWriter17 = File.CreateText(path14);
+        StreamWriter strWriter17 = File.CreateText(arabaKonumZYol);
         strWriter17.Write(araba.transform.position.z);
         strWriter17.Close();
 

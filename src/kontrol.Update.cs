@@ -483,9 +483,9 @@ public partial class kontrol : MonoBehaviour {
                     int eskiPuan = Int32.Parse(streamReader.ReadLine());
                     int eskiPuan2 = Int32.Parse(streamReader2.ReadLine());
                     int eskiPuan3 = Int32.Parse(streamReader3.ReadLine());
-                    string isimreader = isimReader.ReadLine();
-                    string isimreader2 = isimReader2.ReadLine();
-                    string isimreader3 = isimReader3.ReadLine();
+                    string eskiIsim = isimReader.ReadLine();
+                    string eskiIsim2 = isimReader2.ReadLine();
+                    string eskiIsim3 = isimReader3.ReadLine();
                     streamReader.Close();
                     streamReader2.Close();
                     streamReader3.Close();
@@ -521,17 +521,17 @@ public partial class kontrol : MonoBehaviour {
                         eskiPuan3 = eskiPuan2;
                         yaz3.Write(eskiPuan3);
                         yaz3.Close();
-                        isimreader3 = isimreader2;
-                        yazisim3.Write(isimreader3);
+                        eskiIsim3 = eskiIsim2;
+                        yazisim3.Write(eskiIsim3);
                         yazisim3.Close();
                         eskiPuan2 = eskiPuan;
                         yaz2.Write(eskiPuan2);
                         yaz2.Close();
-                        isimreader2 = isimreader;
-                        yazisim2.Write(isimreader2);
+                        eskiIsim2 = eskiIsim;
+                        yazisim2.Write(eskiIsim2);
                         yazisim2.Close();
                         tamamPanel.SetActive(true);
-                        metin2.text = "--- EN YÜKSEK 3 SKOR --- \n 1-" + isim + "=" + puan.ToString() + "\n 2-" +isimreader2+"="+ eskiPuan2.ToString() + "\n 3-" +isimreader3+"="+ eskiPuan3.ToString();
+                        metin2.text = "--- EN YÜKSEK 3 SKOR --- \n 1-" + isim + "=" + puan.ToString() + "\n 2-" +eskiIsim2+"="+ eskiPuan2.ToString() + "\n 3-" +eskiIsim3+"="+ eskiPuan3.ToString();
 
                     }
                     else if (!puanYazKontrol && puan < eskiPuan && puan >= eskiPuan2 && puan>eskiPuan3)
@@ -544,16 +544,16 @@ public partial class kontrol : MonoBehaviour {
                         eskiPuan3 = eskiPuan2;
                         yaz3.Write(eskiPuan3);
                         yaz3.Close();
-                        isimreader3 = isimreader2;
-                        yazisim3.Write(isimreader3);
+                        eskiIsim3 = eskiIsim2;
+                        yazisim3.Write(eskiIsim3);
                         yazisim3.Close();
                         yaz.Write(eskiPuan);
                         puanYazKontrol = true;
                         yaz.Close();
-                        yazisim.Write(isimreader);
+                        yazisim.Write(eskiIsim);
                         yazisim.Close();
                         tamamPanel.SetActive(true);
-                        metin2.text = "--- EN YÜKSEK 3 SKOR ---  \n 1-" + isimreader + "=" + eskiPuan.ToString() + "\n 2-" + isim + "=" + puan.ToString() + "\n 3-" + isimreader3 + "=" + eskiPuan3.ToString();
+                        metin2.text = "--- EN YÜKSEK 3 SKOR ---  \n 1-" + eskiIsim + "=" + eskiPuan.ToString() + "\n 2-" + isim + "=" + puan.ToString() + "\n 3-" + eskiIsim3 + "=" + eskiPuan3.ToString();
 
                     }
                     else if (!puanYazKontrol && puan < eskiPuan && puan < eskiPuan2 && puan >= eskiPuan3)
@@ -566,35 +566,35 @@ public partial class kontrol : MonoBehaviour {
                         yaz.Write(eskiPuan);
                         puanYazKontrol = true;
                         yaz.Close();
-                        yazisim.Write(isimreader);
+                        yazisim.Write(eskiIsim);
                         yazisim.Close();
                         yaz2.Write(eskiPuan2);
                         puanYazKontrol = true;
                         yaz2.Close();
-                        yazisim2.Write(isimreader2);
+                        yazisim2.Write(eskiIsim2);
                         yazisim2.Close();
                         tamamPanel.SetActive(true);
-                        metin2.text = "--- EN YÜKSEK 3 SKOR ---  \n 1-" + isimreader + "=" + eskiPuan.ToString() +"\n 2-"+isimreader2+"="+eskiPuan2.ToString()+ "\n 3-" + isim + "=" + puan.ToString();
+                        metin2.text = "--- EN YÜKSEK 3 SKOR ---  \n 1-" + eskiIsim + "=" + eskiPuan.ToString() +"\n 2-"+eskiIsim2+"="+eskiPuan2.ToString()+ "\n 3-" + isim + "=" + puan.ToString();
                     }
                     else
                     {
                         yaz.Write(eskiPuan);
                         puanYazKontrol = true;
                         yaz.Close();
-                        yazisim.Write(isimreader);
+                        yazisim.Write(eskiIsim);
                         yazisim.Close();
                         yaz2.Write(eskiPuan2);
                         puanYazKontrol = true;
                         yaz2.Close();
-                        yazisim2.Write(isimreader2);
+                        yazisim2.Write(eskiIsim2);
                         yazisim2.Close();
                         yaz3.Write(eskiPuan3);
                         puanYazKontrol = true;
                         yaz3.Close();
-                        yazisim3.Write(isimreader3);
+                        yazisim3.Write(eskiIsim3);
                         yazisim3.Close();
                         tamamPanel.SetActive(true);
-                        metin2.text = "--- EN YÜKSEK 3 SKOR --- \n 1-" + isimreader + "=" + eskiPuan+"\n 2-"+isimreader2+"="+eskiPuan2+ "\n 3-" +isimreader3+"="+ eskiPuan3;
+                        metin2.text = "--- EN YÜKSEK 3 SKOR --- \n 1-" + eskiIsim + "=" + eskiPuan+"\n 2-"+eskiIsim2+"="+eskiPuan2+ "\n 3-" +eskiIsim3+"="+ eskiPuan3;
                     }
                     soruTamam.onClick.RemoveListener(kapatFonk);
                     soruTamam.onClick.AddListener(kapatFonk);
